@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Configuration;
 using System.Text.RegularExpressions;
+using Npgsql;
 
 namespace Dalrazo.Rf.ReaprovisionamientoPicking
 {
@@ -16,7 +17,41 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking
         /// error callback.
         /// </summary>
         static readonly IDictionary<string, Func<string, string, string, Action<string>, IDbConnection>> controladores =
-            new Dictionary<string, Func<string, string, string, Action<string>, IDbConnection>>(StringComparer.OrdinalIgnoreCase);
+            new Dictionary<string, Func<string, string, string, Action<string>, IDbConnection>>(StringComparer.OrdinalIgnoreCase)
+            {
+                { "Npgsql", ConectarNpgsql },
+            };
+
+        /// <summary>
+        /// Opens a PostgreSQL connection; p_bd has the shape of an EZConnect entry, host[:port]/database.
+        /// </summary>
+        static IDbConnection ConectarNpgsql(string p_usuario, string p_password, string p_bd, Action<string> p_error)
+        {
+            NpgsqlConnection conexion = null;
+            try
+            {
+                string[] partes = p_bd.Split('/');
+                string[] servidor = partes[0].Split(':');
+                var cadena = new NpgsqlConnectionStringBuilder
+                {
+                    Host = servidor[0],
+                    Port = servidor.Length > 1 ? Int32.Parse(servidor[1]) : 5432,
+                    Database = partes.Length > 1 ? partes[1] : null,
+                    Username = p_usuario,
+                    Password = p_password,
+                };
+                conexion = new NpgsqlConnection(cadena.ConnectionString);
+                conexion.Open();
+                return conexion;
+            }
+            catch (Exception ex)
+            {
+                if (conexion != null)
+                    conexion.Dispose();
+                p_error(ex.Message);
+                return null;
+            }
+        }
 
         static ConexionBd()
         {

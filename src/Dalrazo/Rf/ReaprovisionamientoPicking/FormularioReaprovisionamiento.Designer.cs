@@ -197,6 +197,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking
             this.boton1.Size = new System.Drawing.Size(75, 23);
             this.boton1.TabIndex = 2;
             this.boton1.Text = "Salir";
+            this.boton1.Click += new System.EventHandler(this.boton1_Click);
             // 
             // prompts
             // 

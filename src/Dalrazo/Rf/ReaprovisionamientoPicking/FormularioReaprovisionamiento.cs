@@ -62,5 +62,10 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking
             // Runs after InitializeComponent, because prompts is created there.
             conector.Ejecutar(taller => prompts.ActualizarPrompts(taller));
         }
+
+        private void boton1_Click(object sender, System.EventArgs e)
+        {
+            Close();
+        }
     }
 }

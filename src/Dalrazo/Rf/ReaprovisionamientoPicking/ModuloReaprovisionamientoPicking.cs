@@ -15,7 +15,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking
             IEmpresa empresa, object contexto)
         {
             // Opens the form modally; the using block disposes it once the dialog closes.
-            using (var fr = new FormularioReaprovisionamiento())
+            using (var fr = new FormularioReaprovisionamiento(nombre, icono, conector, empresa))
                 fr.ShowDialog();
         }
     }
