@@ -1,12 +1,9 @@
 using System;
 using System.Data;
-using Oracle.ManagedDataAccess.Types;
-using Dalrazo.Datos40;
 using System.Collections.Generic;
 
 namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 {
-    using E;
 
     public static partial class Cs_accspy_pkg
     {

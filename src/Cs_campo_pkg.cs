@@ -1,14 +1,6 @@
 using System;
 using System.Data;
-using Dalrazo.Datos40.Bd.Tipos;
 using Dalrazo.Rf.Componentes;
-using Dalrazo.Datos40.Datos;
-using Dalrazo.Datos40.Bd;
-using Dalrazo.Datos40.Aplicacion;
-using Dalrazo.Datos40.Entorno;
-using Dalrazo.Datos40.BD;
-using DALRAZO.Datos40.Utilidades;
-using Dalrazo.Datos40.Utilidades;
 namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Data;
-using Dalrazo40;
 
 namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 {
@@ -50,7 +49,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 // Only e.Message is carried over, and the original exception is not attached as an
                 // inner exception. Callers get the routine name but lose the original stack and
                 // type.
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.AGREGAR_CONDICION_WHERE");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.AGREGAR_CONDICION_WHERE");
             }
             // Creation and invocation sit in separate try blocks, yet both report the same name.
             // The resulting exception does not say which of the two steps failed.
@@ -62,7 +61,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.AGREGAR_CONDICION_WHERE");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.AGREGAR_CONDICION_WHERE");
             }
         }
         /// <summary>
@@ -97,7 +96,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.ANADIR_CONDICION");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.ANADIR_CONDICION");
             }
             try
             {
@@ -105,7 +104,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.ANADIR_CONDICION");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.ANADIR_CONDICION");
             }
         }
         /// <summary>
@@ -145,7 +144,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.ANADIR_COND_AVAN");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.ANADIR_COND_AVAN");
             }
             try
             {
@@ -155,7 +154,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.ANADIR_COND_AVAN");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.ANADIR_COND_AVAN");
             }
         }
         /// <summary>
@@ -206,7 +205,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_CONDI_COLS");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_CONDI_COLS");
             }
             try
             {
@@ -214,7 +213,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_CONDI_COLS");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_CONDI_COLS");
             }
             return funcionResult;
         }
@@ -244,7 +243,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_AVANZ");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_AVANZ");
             }
             try
             {
@@ -252,7 +251,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_AVANZ");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_AVANZ");
             }
             return funcionResult;
         }
@@ -279,7 +278,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_COLUMNA");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_COLUMNA");
             }
             try
             {
@@ -287,7 +286,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_COLUMNA");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_COLUMNA");
             }
             return funcionResult;
         }
@@ -317,7 +316,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_GGCAMPAINDICA");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_GGCAMPAINDICA");
             }
             try
             {
@@ -325,7 +324,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_GGCAMPAINDICA");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.APLICA_COND_GGCAMPAINDICA");
             }
             return funcionResult;
         }
@@ -357,7 +356,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COLUMN_VALUE_VARCHAR2");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COLUMN_VALUE_VARCHAR2");
             }
             try
             {
@@ -367,7 +366,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COLUMN_VALUE_VARCHAR2");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COLUMN_VALUE_VARCHAR2");
             }
         }
         /// <summary>
@@ -402,7 +401,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COMPONER_COND_OTRA_TABLA");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COMPONER_COND_OTRA_TABLA");
             }
             try
             {
@@ -410,7 +409,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COMPONER_COND_OTRA_TABLA");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COMPONER_COND_OTRA_TABLA");
             }
             return funcionResult;
         }
@@ -442,7 +441,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COMPONER_FILTRO_SEL");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COMPONER_FILTRO_SEL");
             }
             try
             {
@@ -450,7 +449,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COMPONER_FILTRO_SEL");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.COMPONER_FILTRO_SEL");
             }
         }
         /// <summary>
@@ -477,7 +476,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.CUMPLE_COND_COLUMN");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.CUMPLE_COND_COLUMN");
             }
             try
             {
@@ -485,7 +484,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.CUMPLE_COND_COLUMN");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.CUMPLE_COND_COLUMN");
             }
             return funcionResult;
         }
@@ -514,7 +513,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.CUMPLE_COND_COLUMN_OPCION");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.CUMPLE_COND_COLUMN_OPCION");
             }
             try
             {
@@ -522,7 +521,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.CUMPLE_COND_COLUMN_OPCION");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.CUMPLE_COND_COLUMN_OPCION");
             }
             return funcionResult;
         }
@@ -548,7 +547,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_COND_INVERSA");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_COND_INVERSA");
             }
             try
             {
@@ -556,7 +555,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_COND_INVERSA");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_COND_INVERSA");
             }
             return funcionResult;
         }
@@ -586,7 +585,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_DATE");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_DATE");
             }
             try
             {
@@ -594,7 +593,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_DATE");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_DATE");
             }
             return funcionResult;
         }
@@ -620,7 +619,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_NUMBER");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_NUMBER");
             }
             try
             {
@@ -628,7 +627,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_NUMBER");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_NUMBER");
             }
             return funcionResult;
         }
@@ -654,7 +653,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_ROWID");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_ROWID");
             }
             try
             {
@@ -662,7 +661,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_ROWID");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_ROWID");
             }
             return funcionResult;
         }
@@ -692,7 +691,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_SUBSELECT");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_SUBSELECT");
             }
             try
             {
@@ -700,7 +699,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_SUBSELECT");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_SUBSELECT");
             }
             return funcionResult;
         }
@@ -728,7 +727,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_VARCHAR2");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_VARCHAR2");
             }
             try
             {
@@ -736,7 +735,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_VARCHAR2");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DAME_VARCHAR2");
             }
             return funcionResult;
         }
@@ -766,7 +765,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DATOS_CONSTRAINT");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DATOS_CONSTRAINT");
             }
             try
             {
@@ -774,7 +773,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DATOS_CONSTRAINT");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DATOS_CONSTRAINT");
             }
         }
         /// <summary>
@@ -806,7 +805,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DEFINE_COLUMN_VARCHAR2");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DEFINE_COLUMN_VARCHAR2");
             }
             try
             {
@@ -814,7 +813,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DEFINE_COLUMN_VARCHAR2");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DEFINE_COLUMN_VARCHAR2");
             }
         }
         /// <summary>
@@ -846,7 +845,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DESCOMPONER_COND");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DESCOMPONER_COND");
             }
             try
             {
@@ -854,7 +853,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DESCOMPONER_COND");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DESCOMPONER_COND");
             }
         }
         /// <summary>
@@ -884,7 +883,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DESCOMPONER_COND_AVAN");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DESCOMPONER_COND_AVAN");
             }
             try
             {
@@ -892,7 +891,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DESCOMPONER_COND_AVAN");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.DESCOMPONER_COND_AVAN");
             }
             return funcionResult;
         }
@@ -919,7 +918,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.EJECUTA_Y_COMMIT");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.EJECUTA_Y_COMMIT");
             }
             try
             {
@@ -927,7 +926,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.EJECUTA_Y_COMMIT");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.EJECUTA_Y_COMMIT");
             }
         }
         /// <summary>
@@ -952,7 +951,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.FORMATEAR_CONDICION");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.FORMATEAR_CONDICION");
             }
             try
             {
@@ -960,7 +959,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.FORMATEAR_CONDICION");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.FORMATEAR_CONDICION");
             }
         }
         /// <summary>
@@ -988,7 +987,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.LISTA_CUMPLE_COND");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.LISTA_CUMPLE_COND");
             }
             try
             {
@@ -996,7 +995,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.LISTA_CUMPLE_COND");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.LISTA_CUMPLE_COND");
             }
             return funcionResult;
         }
@@ -1021,7 +1020,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.NUM_A_CHAR");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.NUM_A_CHAR");
             }
             try
             {
@@ -1029,7 +1028,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.NUM_A_CHAR");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.NUM_A_CHAR");
             }
             return funcionResult;
         }
@@ -1054,7 +1053,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.PON_COMILLAS");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.PON_COMILLAS");
             }
             try
             {
@@ -1062,7 +1061,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.PON_COMILLAS");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.PON_COMILLAS");
             }
             return funcionResult;
         }
@@ -1088,7 +1087,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.PON_COMILLAS_PARAM_REPORT");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.PON_COMILLAS_PARAM_REPORT");
             }
             try
             {
@@ -1096,7 +1095,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.PON_COMILLAS_PARAM_REPORT");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.PON_COMILLAS_PARAM_REPORT");
             }
             return funcionResult;
         }
@@ -1123,7 +1122,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.TIENE_CARACTERES_ESPECIALES_SN");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.TIENE_CARACTERES_ESPECIALES_SN");
             }
             try
             {
@@ -1131,7 +1130,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             }
             catch (Exception e)
             {
-                throw new Dalrazo40.DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.TIENE_CARACTERES_ESPECIALES_SN");
+                throw new DalrazoException(e.Message, "CS_SQL_DINAMICO_PKG.TIENE_CARACTERES_ESPECIALES_SN");
             }
             return funcionResult;
         }

@@ -1,5 +1,4 @@
 using Dalrazo;
-using Dalrazo.Datos40;
 using System;
 using System.Data;
 using System.Data.OleDb;

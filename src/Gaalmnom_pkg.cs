@@ -1,7 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.Datos.Oracle.Parametros;
-using Dalrazo.Datos.Oracle.TiposDatos;
 
 namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 {

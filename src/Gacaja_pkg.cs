@@ -1,6 +1,5 @@
 using Dalrazo;
 using Dalrazo.Datos;
-using Dalrazo.GestionDalrazo;
 using System;
 using System.Data;
 

@@ -1,4 +1,3 @@
-using Dalrazo.Datos40;
 using System;
 using System.Data;
 

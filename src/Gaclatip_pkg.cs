@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Dalrazo.Datos40;
 
 namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 {

@@ -26,7 +26,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             {
                 // A failure to bind the delegate is reported under the same function name as a
                 // failure during the call.
-                Funcion = Dalrazo.Funcion.Crear<__DAME_DESCRIP>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_DESCRIP>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -57,7 +57,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_GPOPER Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_GPOPER>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_GPOPER>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {

@@ -27,7 +27,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             {
                 // The Nombre attribute on the delegate type gives the stored function to bind, so
                 // renaming the attribute's string changes which function runs.
-                Funcion = Dalrazo.Funcion.Crear<__DAME_DESCRIP>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_DESCRIP>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {

@@ -28,7 +28,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __BORRAR Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__BORRAR>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__BORRAR>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -56,7 +56,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_ARTICULO_OF Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_ARTICULO_OF>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_ARTICULO_OF>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -86,7 +86,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_CANT_OF Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_CANT_OF>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_CANT_OF>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -117,7 +117,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_CLIENTE Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_CLIENTE>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_CLIENTE>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -147,7 +147,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_GGESTCAMPA Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_GGESTCAMPA>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_GGESTCAMPA>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -177,7 +177,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_HIST_SN Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_HIST_SN>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_HIST_SN>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -206,7 +206,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DESCRIP Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DESCRIP>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DESCRIP>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -235,7 +235,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __GGESTADO_OBTENER Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__GGESTADO_OBTENER>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__GGESTADO_OBTENER>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -266,7 +266,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __LISTA_GPOPER_VALIDOS Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__LISTA_GPOPER_VALIDOS>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__LISTA_GPOPER_VALIDOS>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {

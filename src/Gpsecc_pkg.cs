@@ -23,7 +23,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_DESCRIP Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_DESCRIP>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_DESCRIP>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {

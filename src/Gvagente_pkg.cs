@@ -24,7 +24,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __CALCULAR_NOTAS Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__CALCULAR_NOTAS>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__CALCULAR_NOTAS>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -54,7 +54,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_AGENTE_JEFE Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_AGENTE_JEFE>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_AGENTE_JEFE>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -80,7 +80,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_DIRECCION_E_MAIL Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_DIRECCION_E_MAIL>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_DIRECCION_E_MAIL>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -112,7 +112,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 // The out parameters are only assigned if the call succeeds. When binding fails,
                 // the method throws before they are set, which C# allows because it exits by
                 // exception.
-                Funcion = Dalrazo.Funcion.Crear<__DAME_GVAGENTE_DE_USRNOM>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_GVAGENTE_DE_USRNOM>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -144,7 +144,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __GVAGENTE_COD_BUSCAR_NOMBRE Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__GVAGENTE_COD_BUSCAR_NOMBRE>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__GVAGENTE_COD_BUSCAR_NOMBRE>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -174,7 +174,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __USRNOM_COD Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__USRNOM_COD>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__USRNOM_COD>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {

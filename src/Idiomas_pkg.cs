@@ -23,7 +23,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_COD Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_COD>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_COD>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -54,7 +54,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DAME_DESCRIP Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DAME_DESCRIP>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DAME_DESCRIP>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {
@@ -84,7 +84,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             __DESCRIP Funcion;
             try
             {
-                Funcion = Dalrazo.Funcion.Crear<__DESCRIP>(p_transaccion.Connection, null);
+                Funcion = Bd.Funcion.Crear<__DESCRIP>(p_transaccion.Connection, null);
             }
             catch (Exception e)
             {

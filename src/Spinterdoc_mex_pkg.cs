@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using Dalrazo.Estandar;
 
 namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
     /// <summary>

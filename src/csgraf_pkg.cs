@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using Oracle.ManagedDataAccess.Client;
 
 namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 {

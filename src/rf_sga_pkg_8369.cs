@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Dalrazo.Rf.ReaprovisionamientoPicking;
-using Datos;
 
 namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 {
@@ -171,6 +170,17 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
         public interface IDAME_GAALMCLI
         {
             System.String                                               GAALMNOM_COD {get;}
+        }
+        public interface IDAME_LISTA_SSCC_PICKING
+        {
+            System.String                                               GACAJA_COD {get;}
+            System.String                                               LOTE {get;}
+            System.String                                               GAALMNOM_COD {get;}
+            System.String                                               GAUBIC_COD {get;}
+            System.Nullable<System.Decimal>                             C_UNI1 {get;}
+            System.Nullable<System.Decimal>                             C_UNI2 {get;}
+            System.String                                               ESTADO {get;}
+            System.String                                               PICKING_SN {get;}
         }
         public interface IDAME_LISTA_SSCC_PICK_PRIOR_C
         {
