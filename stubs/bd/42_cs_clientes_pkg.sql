@@ -2,15 +2,15 @@
 -- (its ctid, as text).
 CREATE SCHEMA IF NOT EXISTS cs_clientes_pkg;
 
-CREATE TABLE IF NOT EXISTS tem_ggpedobs (empgrupo_cod varchar(4), emp_cod varchar(4), tip_vc varchar(1),
-    ggpedtip_cod varchar(8), n_pedido integer, ggobstip_cod varchar(4), obser varchar(1000));
-ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS empgrupo_cod varchar(4);
-ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS emp_cod varchar(4);
-ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS tip_vc varchar(1);
-ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS ggpedtip_cod varchar(8);
+CREATE TABLE IF NOT EXISTS tem_ggpedobs (empgrupo_cod varchar, emp_cod varchar, tip_vc varchar,
+    ggpedtip_cod varchar, n_pedido integer, ggobstip_cod varchar, obser varchar);
+ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS empgrupo_cod varchar;
+ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS emp_cod varchar;
+ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS tip_vc varchar;
+ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS ggpedtip_cod varchar;
 ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS n_pedido integer;
-ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS ggobstip_cod varchar(4);
-ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS obser varchar(1000);
+ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS ggobstip_cod varchar;
+ALTER TABLE tem_ggpedobs ADD COLUMN IF NOT EXISTS obser varchar;
 
 CREATE OR REPLACE FUNCTION cs_clientes_pkg.tem_ggpedobs_insertar(p_empgrupo_cod varchar, p_emp_cod varchar,
     p_tip_vc varchar, p_ggpedtip_cod varchar, p_n_pedido integer, p_ggobstip_cod varchar, p_obser varchar)

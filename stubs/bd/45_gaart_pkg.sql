@@ -4,10 +4,10 @@
 -- account is one per article: p_emp_cod, p_tipo_documento and p_ggxxxlin_cfcta_gaclatip do not change it.
 CREATE SCHEMA IF NOT EXISTS gaart_pkg;
 
-CREATE TABLE IF NOT EXISTS gaart (empgrupo_cod varchar(4), cod varchar(20), cfcta_cod varchar(15));
-ALTER TABLE gaart ADD COLUMN IF NOT EXISTS empgrupo_cod varchar(4);
-ALTER TABLE gaart ADD COLUMN IF NOT EXISTS cod varchar(20);
-ALTER TABLE gaart ADD COLUMN IF NOT EXISTS cfcta_cod varchar(15);
+CREATE TABLE IF NOT EXISTS gaart (empgrupo_cod varchar, cod varchar, cfcta_cod varchar);
+ALTER TABLE gaart ADD COLUMN IF NOT EXISTS empgrupo_cod varchar;
+ALTER TABLE gaart ADD COLUMN IF NOT EXISTS cod varchar;
+ALTER TABLE gaart ADD COLUMN IF NOT EXISTS cfcta_cod varchar;
 
 CREATE OR REPLACE FUNCTION gaart_pkg.obtener_cuenta_contable(p_empgrupo_cod varchar, p_emp_cod varchar,
     p_gaart_cod varchar, p_tipo_documento varchar, p_ggxxxlin_cfcta_gaclatip varchar,
