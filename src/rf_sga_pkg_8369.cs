@@ -171,16 +171,9 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
         {
             System.String                                               GAALMNOM_COD {get;}
         }
-        public interface IDAME_LISTA_SSCC_PICKING
+        /// <summary>Rows of DAME_LISTA_SSCC_PICKING: the same columns as DAME_LISTA_SSCC_PICK_PRIOR_C.</summary>
+        public interface IDAME_LISTA_SSCC_PICKING : IDAME_LISTA_SSCC_PICK_PRIOR_C
         {
-            System.String                                               GACAJA_COD {get;}
-            System.String                                               LOTE {get;}
-            System.String                                               GAALMNOM_COD {get;}
-            System.String                                               GAUBIC_COD {get;}
-            System.Nullable<System.Decimal>                             C_UNI1 {get;}
-            System.Nullable<System.Decimal>                             C_UNI2 {get;}
-            System.String                                               ESTADO {get;}
-            System.String                                               PICKING_SN {get;}
         }
         public interface IDAME_LISTA_SSCC_PICK_PRIOR_C
         {
