@@ -18,11 +18,11 @@ DECLARE
 BEGIN
     FOR i IN 1 .. 19 BY 2 LOOP
         IF v_colum[i] IS NOT NULL THEN
-            v_where := v_where || format(' AND %I = %L', lower(v_colum[i]), v_colum[i + 1]);
+            v_where := v_where || format(' AND %I = $1[%s]', lower(v_colum[i]), i + 1);
         END IF;
     END LOOP;
     EXECUTE format('SELECT (%I)::varchar FROM %I WHERE %s LIMIT 1', lower(campo), lower(tabla), v_where)
-        INTO v_valor;
+        INTO v_valor USING v_colum;
     RETURN v_valor;
 END
 $$;
