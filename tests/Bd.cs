@@ -31,10 +31,19 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests
             }
         }
 
-        /// <summary>Runs SQL in the transaction; the values are the parameters @p0, @p1...</summary>
-        public static void Sql(IDbTransaction transaccion, string sql, params object[] valores)
+        /// <summary>
+        /// Runs SQL in the transaction and returns the first column of its first row; the values are
+        /// the parameters @p0, @p1...
+        /// </summary>
+        public static object Sql(IDbTransaction transaccion, string sql, params object[] valores)
         {
-            using (IDbCommand comando = transaccion.Connection.CreateCommand())
+            return Sql(transaccion.Connection, transaccion, sql, valores);
+        }
+
+        /// <summary>The same on a connection, in the given transaction or, with null, on its own.</summary>
+        public static object Sql(IDbConnection conexion, IDbTransaction transaccion, string sql, params object[] valores)
+        {
+            using (IDbCommand comando = conexion.CreateCommand())
             {
                 comando.Transaction = transaccion;
                 comando.CommandText = sql;
@@ -45,7 +54,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests
                     p.Value = valores[i] ?? DBNull.Value;
                     comando.Parameters.Add(p);
                 }
-                comando.ExecuteNonQuery();
+                return comando.ExecuteScalar();
             }
         }
     }

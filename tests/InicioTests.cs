@@ -21,8 +21,8 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests
         {
             using (IDbConnection conexion = Bd.Conectar())
             {
-                Ejecutar(conexion, "DELETE FROM param WHERE empgrupo_cod = 'T1'");
-                Ejecutar(conexion, "INSERT INTO param VALUES ('T1', 'T1', 'PDA_SEPARADOR_PED', '-'), ('T1', 'T1', 'PDA_UNIDAD2_SN', '" + unidad2 + "')");
+                Bd.Sql(conexion, null, "DELETE FROM param WHERE empgrupo_cod = 'T1'");
+                Bd.Sql(conexion, null, "INSERT INTO param VALUES ('T1', 'T1', 'PDA_SEPARADOR_PED', '-'), ('T1', 'T1', 'PDA_UNIDAD2_SN', @p0)", unidad2);
                 var textos = new Dictionary<string, string>();
                 bool? parametro = null;
                 string separador = null;
@@ -50,7 +50,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests
                 finally
                 {
                     Application.Idle -= alAbrir;
-                    Ejecutar(conexion, "DELETE FROM param WHERE empgrupo_cod = 'T1'");
+                    Bd.Sql(conexion, null, "DELETE FROM param WHERE empgrupo_cod = 'T1'");
                 }
 
                 Assert.Equal(esperado, parametro);
@@ -62,31 +62,14 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests
                     { "boton2", "boton1" }, { "pantalla", "prompt90" },
                 };
                 foreach (var prompt in prompts)
-                    Assert.Equal(Leer(conexion, prompt.Value), textos[prompt.Key]);
+                    Assert.Equal(Bd.Sql(conexion, null, "SELECT texto FROM prompts WHERE formato = 'PDA_REAPR_PICKING' AND item = @p0", prompt.Value),
+                        textos[prompt.Key]);
             }
         }
 
         static FieldInfo Campo(string nombre)
         {
             return typeof(FormularioReaprovisionamiento).GetField(nombre, BindingFlags.Instance | BindingFlags.NonPublic);
-        }
-
-        static void Ejecutar(IDbConnection conexion, string sql)
-        {
-            using (IDbCommand comando = conexion.CreateCommand())
-            {
-                comando.CommandText = sql;
-                comando.ExecuteNonQuery();
-            }
-        }
-
-        static string Leer(IDbConnection conexion, string item)
-        {
-            using (IDbCommand comando = conexion.CreateCommand())
-            {
-                comando.CommandText = "SELECT texto FROM prompts WHERE formato = 'PDA_REAPR_PICKING' AND item = '" + item + "'";
-                return (string)comando.ExecuteScalar();
-            }
         }
     }
 }

@@ -1,4 +1,3 @@
-using System.Data;
 using Dalrazo.Rf.ReaprovisionamientoPicking.Bd;
 using Xunit;
 
@@ -6,19 +5,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests.Paquetes
 {
     public class Cs_clientes_pkgTests
     {
-        static object Nota(IDbTransaction t, string rowid)
-        {
-            using (IDbCommand comando = t.Connection.CreateCommand())
-            {
-                comando.Transaction = t;
-                comando.CommandText = "SELECT n_pedido || ' ' || obser FROM tem_ggpedobs WHERE ctid = @p0::tid";
-                IDbDataParameter p = comando.CreateParameter();
-                p.ParameterName = "p0";
-                p.Value = rowid;
-                comando.Parameters.Add(p);
-                return comando.ExecuteScalar();
-            }
-        }
+        const string Nota = "SELECT n_pedido || ' ' || obser FROM tem_ggpedobs WHERE ctid = @p0::tid";
 
         [Fact]
         public void TEM_GGPEDOBS_INSERTAR()
@@ -28,8 +15,8 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests.Paquetes
                 string uno = Cs_clientes_pkg.TEM_GGPEDOBS_INSERTAR(t, "T1", "T1", "V", "PED", 1, "OB", "Nota uno");
                 string dos = Cs_clientes_pkg.TEM_GGPEDOBS_INSERTAR(t, "T1", "T1", "V", "PED", 2, "OB", "Nota dos");
                 Assert.NotEqual(uno, dos);
-                Assert.Equal("1 Nota uno", Nota(t, uno));
-                Assert.Equal("2 Nota dos", Nota(t, dos));
+                Assert.Equal("1 Nota uno", Bd.Sql(t, Nota, uno));
+                Assert.Equal("2 Nota dos", Bd.Sql(t, Nota, dos));
             });
         }
     }

@@ -8,6 +8,10 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests.Paquetes
 {
     public class Rf_sga_pkgTests
     {
+        /// <summary>The movement that the ROWID names: box, locations and date.</summary>
+        const string Movimiento = "SELECT gacaja_cod || ' ' || gaubic_ori || ' ' || gaubic_des || ' ' || to_char(f_mov, 'YYYY-MM-DD')"
+            + " FROM gamov WHERE ctid = @p0::tid";
+
         [Fact]
         public void DAME_ALBARANES_PED()
         {
@@ -49,28 +53,12 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests.Paquetes
                 Assert.Equal((null, null), (info, error));
                 Rf_sga_pkg.GRABAR_MOVI_TRASP(t, "T1", "TC2", "TM", "T1", "AL1", "U3", "AL2", "U4", new DateTime(2024, 3, 6), null,
                     out string rowid2, out info);
-                Assert.Equal("TC1 U1 U2 2024-03-05", Movimiento(t, rowid1));
-                Assert.Equal("TC2 U3 U4 2024-03-06", Movimiento(t, rowid2));
+                Assert.Equal("TC1 U1 U2 2024-03-05", Bd.Sql(t, Movimiento, rowid1));
+                Assert.Equal("TC2 U3 U4 2024-03-06", Bd.Sql(t, Movimiento, rowid2));
                 var e = Assert.Throws<DalrazoException>(() => Rf_sga_pkg.GRABAR_MOVI_TRASP(t, "T1", "TC9", "TM", "T1", "AL1", "U1",
                     "AL1", "U2", new DateTime(2024, 3, 5), null, out rowid1, out info));
                 Assert.Equal(("La caja TC9 no existe", "RF_SGA_PKG.GRABAR_MOVI_TRASP"), (e.Message, e.Rutina));
             });
-        }
-
-        /// <summary>The movement that the ROWID names: box, locations and date.</summary>
-        static string Movimiento(IDbTransaction t, string rowid)
-        {
-            using (IDbCommand c = t.Connection.CreateCommand())
-            {
-                c.Transaction = t;
-                c.CommandText = "SELECT gacaja_cod || ' ' || gaubic_ori || ' ' || gaubic_des || ' ' || to_char(f_mov, 'YYYY-MM-DD')"
-                    + " FROM gamov WHERE ctid = @rowid::tid";
-                IDbDataParameter p = c.CreateParameter();
-                p.ParameterName = "rowid";
-                p.Value = rowid;
-                c.Parameters.Add(p);
-                return (string)c.ExecuteScalar();
-            }
         }
     }
 }
