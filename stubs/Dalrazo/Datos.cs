@@ -25,10 +25,7 @@ namespace Dalrazo.Datos
     {
         public ParametrosNecesariosAttribute(params string[] parametros)
         {
-            Parametros = parametros;
         }
-
-        public string[] Parametros { get; private set; }
     }
 
     /// <summary>The host's IConector over an open connection: one transaction a call.</summary>
