@@ -26,14 +26,14 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Tests
         }
 
         [Fact]
-        public void UnNombreSinParametroQuedaSinValor()
+        public void UnNombreSinParametroQuedaEnElTexto()
         {
             var comando = new NpgsqlCommand("SELECT @falta, @a");
             comando.Parameters.Add(new NpgsqlParameter("a", DbType.Int32) { Value = 7 });
 
             OleDbCommandExtensions.ConvertNamedParametersToPositionalParameters(comando);
 
-            Assert.Equal("SELECT ?, ?", comando.CommandText);
+            Assert.Equal("SELECT @falta, ?", comando.CommandText);
             Assert.Equal(7, comando.Parameters.Cast<IDbDataParameter>().Single().Value);
         }
     }

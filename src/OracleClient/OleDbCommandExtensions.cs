@@ -56,7 +56,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd.OracleClient
                         newParameters.Add(newParameter);
                     }
 
-                    return "?";
+                    return p != null ? "?" : match.Value;
                 });
 
             // Clearing must follow the replacement, because the callback looks up the original
