@@ -9,9 +9,9 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
         #region Delegados
 
         /// <summary>
-        /// One delegate per CS_ACCSPY_PKG routine that the wrappers in CS_ACCSPY_PKG.cs and
-        /// CS_ACCSPY_PKG.2.cs call. Funcion.Crear binds each one by its Nombre; the parameters
-        /// follow the wrapper's call in order, type and direction, and their names are the names
+        /// One delegate per CS_ACCSPY_PKG routine that the wrappers in this class's other two files
+        /// call. Funcion.Crear binds each one by its Nombre; the parameters follow the wrapper's
+        /// call in order, type and direction, and their names are the names
         /// the routine is called with.
         /// </summary>
         [Nombre("CS_ACCSPY_PKG.ACTUALIZA_DATOS_ENVIO_PEDIDO")]
