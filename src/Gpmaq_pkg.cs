@@ -35,7 +35,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod);
             }
             catch (Exception e)
             {
@@ -66,7 +66,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod);
             }
             catch (Exception e)
             {

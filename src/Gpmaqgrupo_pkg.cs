@@ -38,7 +38,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             {
                 // The result is cut to the declared VARCHAR2(4000) return size. The four codes go
                 // in the delegate's parameter order, each at most four characters.
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod);
             }
             catch (Exception e)
             {

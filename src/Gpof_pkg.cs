@@ -39,7 +39,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             {
                 // The caller owns the transaction. An exception here does not roll it back, so the
                 // caller must decide what happens to earlier work.
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
             }
             catch (Exception e)
             {
@@ -65,7 +65,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
             }
             catch (Exception e)
             {
@@ -95,8 +95,8 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                // The cast passes a null result through unchanged, so callers must handle null.
-                return (decimal?)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
+                // A null result is passed on unchanged, so callers must handle null.
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
             }
             catch (Exception e)
             {
@@ -126,7 +126,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (decimal?)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_opcion);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_opcion);
             }
             catch (Exception e)
             {
@@ -156,7 +156,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
             }
             catch (Exception e)
             {
@@ -186,7 +186,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
             }
             catch (Exception e)
             {
@@ -215,7 +215,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_opcion);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_opcion);
             }
             catch (Exception e)
             {
@@ -244,7 +244,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
             }
             catch (Exception e)
             {
@@ -277,7 +277,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             {
                 // The list comes back as a single string of at most 4000 characters, and any
                 // splitting is left to the caller.
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_ggestcampa_cod, p_valor_parametro, p_opcion);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_ggestcampa_cod, p_valor_parametro, p_opcion);
             }
             catch (Exception e)
             {

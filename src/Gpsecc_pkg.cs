@@ -32,8 +32,8 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                // A null result passes through the cast as null, so callers must handle it.
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod);
+                // A null result is passed on as null, so callers must handle it.
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod);
             }
             catch (Exception e)
             {

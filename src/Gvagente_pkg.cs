@@ -33,7 +33,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gvagente_cod, p_proceso, p_opcion);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_emp_cod, p_gvagente_cod, p_proceso, p_opcion);
             }
             catch (Exception e)
             {
@@ -63,7 +63,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (decimal?)Funcion(p_transaccion, p_empgrupo_cod, p_gvagente_cod);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_gvagente_cod);
             }
             catch (Exception e)
             {
@@ -89,7 +89,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_gvagente_cod);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_gvagente_cod);
             }
             catch (Exception e)
             {
@@ -153,7 +153,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_gvagente_cod);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_gvagente_cod);
             }
             catch (Exception e)
             {
@@ -183,7 +183,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_empgrupo_cod, p_gvagente_cod);
+                return Funcion(p_transaccion, p_empgrupo_cod, p_gvagente_cod);
             }
             catch (Exception e)
             {

@@ -34,7 +34,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
             {
                 // Pass the code returned here to DAME_DESCRIP or DESCRIP, whose p_cod and
                 // p_idiomas_cod are VARCHAR2(4).
-                return (string)Funcion(p_transaccion, p_culture_info);
+                return Funcion(p_transaccion, p_culture_info);
             }
             catch (Exception e)
             {
@@ -63,7 +63,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_cod);
+                return Funcion(p_transaccion, p_cod);
             }
             catch (Exception e)
             {
@@ -93,7 +93,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
 
             try
             {
-                return (string)Funcion(p_transaccion, p_idiomas_cod, p_opcion);
+                return Funcion(p_transaccion, p_idiomas_cod, p_opcion);
             }
             catch (Exception e)
             {

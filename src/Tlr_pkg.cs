@@ -81,7 +81,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
         }
         
         /// <summary>
-        /// Returns the item rows for a group. The cast only relabels the sequence the delegate
+        /// Returns the item rows for a group: the sequence the delegate
         /// returns. Whether the rows are read now or when the sequence is enumerated depends on
         /// Funcion, so an error raised during enumeration would escape the catch around this call.
         /// </summary>
@@ -94,7 +94,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_ARTICULOS");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_ARTICULOS>)(proc(p_transaccion, p_empgrupo_cod));
+                return proc(p_transaccion, p_empgrupo_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_ARTICULOS");
             }
@@ -112,7 +112,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_ARTICULOS_PROVEEDOR");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_ARTICULOS_PROVEEDOR>)(proc(p_transaccion, p_empgrupo_cod, p_ggclipr_cod));
+                return proc(p_transaccion, p_empgrupo_cod, p_ggclipr_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_ARTICULOS_PROVEEDOR");
             }
@@ -151,7 +151,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_CODIGO_DALRAZO");
             }
             try {
-                return (string)(proc(p_transaccion, p_tip_equiv, p_tlr_cod, p_tip_vcap));
+                return proc(p_transaccion, p_tip_equiv, p_tlr_cod, p_tip_vcap);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_CODIGO_DALRAZO");
             }
@@ -170,7 +170,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_CODIGO_TLR");
             }
             try {
-                return (string)(proc(p_transaccion, p_tip_equiv, p_tip_vcap, p_dalrazo_cod));
+                return proc(p_transaccion, p_tip_equiv, p_tip_vcap, p_dalrazo_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_CODIGO_TLR");
             }
@@ -188,7 +188,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_ALBARAN");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_DESCUENTOS_ALBARAN>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_ALBARAN");
             }
@@ -207,7 +207,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_FACTURA");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_DESCUENTOS_FACTURA>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_FACTURA");
             }
@@ -226,7 +226,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_LINEAS_FACTURA");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_DESCUENTOS_LINEAS_FACTURA>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_LINEAS_FACTURA");
             }
@@ -245,7 +245,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_LINEA_ALBARAN");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_DESCUENTOS_LINEA_ALBARAN>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_LINEA_ALBARAN");
             }
@@ -263,7 +263,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_PEDIDO");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_DESCUENTOS_PEDIDO>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_DESCUENTOS_PEDIDO");
             }
@@ -300,7 +300,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_EMAILS_EMPRESA");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_EMAILS_EMPRESA>)(proc(p_transaccion, p_rsocial_cod));
+                return proc(p_transaccion, p_rsocial_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_EMAILS_EMPRESA");
             }
@@ -319,7 +319,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_EMPRESAS");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_EMPRESAS>)(proc(p_transaccion, p_empgrupo_cod));
+                return proc(p_transaccion, p_empgrupo_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_EMPRESAS");
             }
@@ -395,7 +395,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_FAXES_EMPRESA");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_FAXES_EMPRESA>)(proc(p_transaccion, p_rsocial_cod));
+                return proc(p_transaccion, p_rsocial_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_FAXES_EMPRESA");
             }
@@ -414,7 +414,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_GAART_COD");
             }
             try {
-                return (string)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_fecha, p_articulo_ean, p_gaart_cod, p_articulo_srefer, p_descrip, p_modo));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_fecha, p_articulo_ean, p_gaart_cod, p_articulo_srefer, p_descrip, p_modo);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_GAART_COD");
             }
@@ -471,7 +471,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_GGCLIPR_COD");
             }
             try {
-                return (System.Nullable<decimal>)(proc(p_transaccion, p_empgrupo_cod, p_tip_vc, p_rsocial_cod, p_gln, p_cue));
+                return proc(p_transaccion, p_empgrupo_cod, p_tip_vc, p_rsocial_cod, p_gln, p_cue);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_GGCLIPR_COD");
             }
@@ -525,7 +525,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IDIOMA_EMPRESA");
             }
             try {
-                return (string)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IDIOMA_EMPRESA");
             }
@@ -543,7 +543,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_ID_TLR_PROVEEDOR");
             }
             try {
-                return (string)(proc(p_transaccion, p_empgrupo_cod, p_ggclipr_cod));
+                return proc(p_transaccion, p_empgrupo_cod, p_ggclipr_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_ID_TLR_PROVEEDOR");
             }
@@ -561,7 +561,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_ALBARAN");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_IMPUESTOS_ALBARAN>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_ALBARAN");
             }
@@ -579,7 +579,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_FACTURA");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_IMPUESTOS_FACTURA>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_FACTURA");
             }
@@ -597,7 +597,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_FACTURA_TMEX");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_IMPUESTOS_FACTURA_TMEX>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_FACTURA_TMEX");
             }
@@ -615,7 +615,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_LINEA_ALBARAN");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_IMPUESTOS_LINEA_ALBARAN>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_LINEA_ALBARAN");
             }
@@ -633,7 +633,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_PEDIDO");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_IMPUESTOS_PEDIDO>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_IMPUESTOS_PEDIDO");
             }
@@ -652,7 +652,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_LINEAS_ALBARAN");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_LINEAS_ALBARAN>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_LINEAS_ALBARAN");
             }
@@ -671,7 +671,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_LINEAS_FACTURA");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_LINEAS_FACTURA>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_LINEAS_FACTURA");
             }
@@ -689,7 +689,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_LINEAS_FACTURA_TMEX");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_LINEAS_FACTURA_TMEX>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_LINEAS_FACTURA_TMEX");
             }
@@ -707,7 +707,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_LINEAS_PEDIDO");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_LINEAS_PEDIDO>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_LINEAS_PEDIDO");
             }
@@ -743,7 +743,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_NOMBRE_PROVEEDOR");
             }
             try {
-                return (string)(proc(p_transaccion, p_empgrupo_cod, p_cod));
+                return proc(p_transaccion, p_empgrupo_cod, p_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_NOMBRE_PROVEEDOR");
             }
@@ -761,7 +761,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_OBSERVACIONES_ALBARAN");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_OBSERVACIONES_ALBARAN>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_OBSERVACIONES_ALBARAN");
             }
@@ -779,7 +779,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_OBSERVACIONES_LINEA_ALB");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_OBSERVACIONES_LINEA_ALB>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_OBSERVACIONES_LINEA_ALB");
             }
@@ -798,7 +798,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_OBSERVACIONES_LINEA_PEDI");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_OBSERVACIONES_LINEA_PEDI>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_OBSERVACIONES_LINEA_PEDI");
             }
@@ -816,7 +816,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_OBSERVACIONES_PEDIDO");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_OBSERVACIONES_PEDIDO>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_OBSERVACIONES_PEDIDO");
             }
@@ -853,7 +853,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TELEFONOS_EMPRESA");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_TELEFONOS_EMPRESA>)(proc(p_transaccion, p_rsocial_cod));
+                return proc(p_transaccion, p_rsocial_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TELEFONOS_EMPRESA");
             }
@@ -871,7 +871,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRCFIVATIMPU");
             }
             try {
-                return (string)(proc(p_transaccion, p_cfivatimpu_cod));
+                return proc(p_transaccion, p_cfivatimpu_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRCFIVATIMPU");
             }
@@ -889,7 +889,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRGAUNITIP");
             }
             try {
-                return (string)(proc(p_transaccion, p_gaunitip_cod));
+                return proc(p_transaccion, p_gaunitip_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRGAUNITIP");
             }
@@ -908,7 +908,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRGGALBOBS");
             }
             try {
-                return (string)(proc(p_transaccion, p_tip_vcap, p_ggobstip_cod));
+                return proc(p_transaccion, p_tip_vcap, p_ggobstip_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRGGALBOBS");
             }
@@ -927,7 +927,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRGGDTOTIP");
             }
             try {
-                return (string)(proc(p_transaccion, p_tip_vc, p_ggdtotip_cod));
+                return proc(p_transaccion, p_tip_vc, p_ggdtotip_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRGGDTOTIP");
             }
@@ -945,7 +945,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRGGPEDOBS");
             }
             try {
-                return (string)(proc(p_transaccion, p_tip_vcap, p_ggobstip_cod));
+                return proc(p_transaccion, p_tip_vcap, p_ggobstip_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRGGPEDOBS");
             }
@@ -964,7 +964,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRMONEDA");
             }
             try {
-                return (string)(proc(p_transaccion, p_monedas_cod));
+                return proc(p_transaccion, p_monedas_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLRMONEDA");
             }
@@ -982,7 +982,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLR_COD_DESCRIP");
             }
             try {
-                return (string)(proc(p_transaccion, p_tip_equiv, p_tlr_cod));
+                return proc(p_transaccion, p_tip_equiv, p_tlr_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_TLR_COD_DESCRIP");
             }
@@ -1000,7 +1000,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_VARIABLES_FACE");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_VARIABLES_FACE>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_VARIABLES_FACE");
             }
@@ -1018,7 +1018,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_WEBS_EMPRESA");
             }
             try {
-                return (System.Collections.Generic.IEnumerable<IDAME_WEBS_EMPRESA>)(proc(p_transaccion, p_rsocial_cod));
+                return proc(p_transaccion, p_rsocial_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_WEBS_EMPRESA");
             }
@@ -1037,7 +1037,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_XML_PEDIDO");
             }
             try {
-                return (string)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.DAME_XML_PEDIDO");
             }
@@ -1113,7 +1113,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.EXISTE_GACLATIP_SN");
             }
             try {
-                return (string)(proc(p_transaccion, p_gaclatip_cod));
+                return proc(p_transaccion, p_gaclatip_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.EXISTE_GACLATIP_SN");
             }
@@ -1131,7 +1131,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.EXISTE_GGCLATIP_SN");
             }
             try {
-                return (string)(proc(p_transaccion, p_tip_vc, p_ggclatip_cod));
+                return proc(p_transaccion, p_tip_vc, p_ggclatip_cod);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.EXISTE_GGCLATIP_SN");
             }
@@ -1410,7 +1410,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.INTEGRA_ALBARAN");
             }
             try {
-                return (System.Nullable<decimal>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_rsocial_vendedor, p_gln_vendedor, p_cue_vendedor, p_ggalbtip_cod, p_su_ref_alb, p_f_albaran, p_funcion, p_xml));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_rsocial_vendedor, p_gln_vendedor, p_cue_vendedor, p_ggalbtip_cod, p_su_ref_alb, p_f_albaran, p_funcion, p_xml);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.INTEGRA_ALBARAN");
             }
@@ -1430,7 +1430,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.INTEGRA_LINEA_ALBARAN");
             }
             try {
-                return (string)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggpedtip_cod, p_n_pedido, p_articulo_ean, p_gaart_cod, p_articulo_srefer, p_gaart_descrip, p_c_uni1, p_tlrgaunitip_uni1, p_pr_precio, p_tlrgaunitip_pr));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggpedtip_cod, p_n_pedido, p_articulo_ean, p_gaart_cod, p_articulo_srefer, p_gaart_descrip, p_c_uni1, p_tlrgaunitip_uni1, p_pr_precio, p_tlrgaunitip_pr);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.INTEGRA_LINEA_ALBARAN");
             }
@@ -1449,7 +1449,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.INTEGRA_LINEA_PEDIDO");
             }
             try {
-                return (System.Nullable<decimal>)(proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_articulo_ean, p_gaart_cod, p_articulo_srefer, p_gaart_descrip, p_c_uni1, p_tlrgaunitip_uni1, p_fecha_inicial, p_fecha_requerida, p_fecha_tope, p_pr_precio, p_i_netoext, p_i_brutoext, p_info_contraparte, p_tlrmonedas_cod, p_obser));
+                return proc(p_transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_articulo_ean, p_gaart_cod, p_articulo_srefer, p_gaart_descrip, p_c_uni1, p_tlrgaunitip_uni1, p_fecha_inicial, p_fecha_requerida, p_fecha_tope, p_pr_precio, p_i_netoext, p_i_brutoext, p_info_contraparte, p_tlrmonedas_cod, p_obser);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.INTEGRA_LINEA_PEDIDO");
             }
@@ -1542,7 +1542,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd {
                 throw new DalrazoException(ex.Message, "TLR_PKG.INTEGRA_PEDIDO");
             }
             try {
-                return (string)(proc(p_transaccion, p_id_envio, p_ggpedficint_origen, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_rsocial_comprador, p_gln_comprador, p_cue_comprador, p_tipo_pedido, p_su_ref_ped, p_f_ped, p_fecha_inicial, p_fecha_requerida, p_fecha_tope, p_funcion, p_xml));
+                return proc(p_transaccion, p_id_envio, p_ggpedficint_origen, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_rsocial_comprador, p_gln_comprador, p_cue_comprador, p_tipo_pedido, p_su_ref_ped, p_f_ped, p_fecha_inicial, p_fecha_requerida, p_fecha_tope, p_funcion, p_xml);
             } catch (System.Exception ex) {
                 throw new DalrazoException(ex.Message, "TLR_PKG.INTEGRA_PEDIDO");
             }
