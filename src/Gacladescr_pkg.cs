@@ -45,7 +45,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLADESCR_PKG.DESCRIP");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -59,8 +59,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLADESCR_PKG.DESCRIP");
             }
-            // A null return from the routine passes through the cast as null.
-            return (String)retorno;
+            return retorno;
         }
 
 

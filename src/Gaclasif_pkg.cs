@@ -39,7 +39,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.COMPRUEBA_NUMERICO");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 // The result is a VARCHAR2 string rather than a bool; its meaning is decided by
@@ -54,7 +54,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.COMPRUEBA_NUMERICO");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -133,7 +133,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.DAME_DESCRIP_GACLASIF");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -145,7 +145,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.DAME_DESCRIP_GACLASIF");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -179,7 +179,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.EXISTE");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -192,7 +192,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.EXISTE");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -226,7 +226,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.F_BAJA");
             }
-            Object retorno;
+            DateTime? retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -239,8 +239,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.F_BAJA");
             }
-            // The cast to DateTime? accepts both a null and a boxed DateTime.
-            return (DateTime?)retorno;
+            return retorno;
         }
 
 
@@ -319,7 +318,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.INSERTAR_VALOR_EN_GACLASIF");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -331,7 +330,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.INSERTAR_VALOR_EN_GACLASIF");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -362,7 +361,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.NO_LIBRE_O_LIBRE_MENOR_11");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -373,7 +372,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.NO_LIBRE_O_LIBRE_MENOR_11");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -401,7 +400,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.NUM_DIGITOS_MENOR_11");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -412,7 +411,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLASIF_PKG.NUM_DIGITOS_MENOR_11");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 

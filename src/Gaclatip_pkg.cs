@@ -44,7 +44,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.CUMPLE_CONDICION");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 // p_mensaje_error is an out parameter, so it is always assigned after a successful
@@ -64,7 +64,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.CUMPLE_CONDICION");
             }
-            return (String)retorno;
+            return retorno;
         }
 
         /// <summary>
@@ -114,7 +114,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DAME_DESCRIPCION_GACLATIP");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -125,7 +125,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DAME_DESCRIPCION_GACLATIP");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -153,7 +153,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DAME_GACLASIF_DEFECTO");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -164,7 +164,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DAME_GACLASIF_DEFECTO");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -196,7 +196,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DAME_GACLATIP_GAUNITIP");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -207,7 +207,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DAME_GACLATIP_GAUNITIP");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -239,7 +239,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DAME_GACLATIP_ORDEN");
             }
-            Object retorno;
+            Int32? retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -250,9 +250,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DAME_GACLATIP_ORDEN");
             }
-            // The cast expects a boxed Int32 or null; any other boxed numeric type would throw
-            // InvalidCastException here, outside the try.
-            return (Int32?)retorno;
+            return retorno;
         }
 
 
@@ -282,7 +280,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DEFINICION_MODIFICABLE");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -295,7 +293,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DEFINICION_MODIFICABLE");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -323,7 +321,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DIME_SI_GACLATIP_ES_PADRE");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -334,7 +332,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DIME_SI_GACLATIP_ES_PADRE");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -362,7 +360,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DIME_SI_NUMERICA");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -373,7 +371,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.DIME_SI_NUMERICA");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -474,7 +472,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.ES_FACTOR_ALGUNA_FORMULA");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 retorno=d(p_transaccion
@@ -487,7 +485,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.ES_FACTOR_ALGUNA_FORMULA");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
@@ -523,7 +521,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.GACLATIP_FORMULA_RECALCULAR");
             }
-            Object retorno;
+            String retorno;
             try
             {
                 // Argument order follows the delegate: table, company group, article, type,
@@ -541,7 +539,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd
                 throw new DalrazoException(ex.Message, 
 "GACLATIP_PKG.GACLATIP_FORMULA_RECALCULAR");
             }
-            return (String)retorno;
+            return retorno;
         }
 
 
