@@ -35,7 +35,7 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking
                 var cadena = new NpgsqlConnectionStringBuilder
                 {
                     Host = servidor[0],
-                    Port = servidor.Length > 1 ? Int32.Parse(servidor[1]) : 5432,
+                    Port = servidor.Length > 1 ? Int32.Parse(servidor[1]) : NpgsqlConnection.DefaultPort,
                     Database = partes.Length > 1 ? partes[1] : null,
                     Username = p_usuario,
                     Password = p_password,
