@@ -54,9 +54,10 @@ namespace Dalrazo.Rf.ReaprovisionamientoPicking.Bd.OracleClient
                         newParameter.Value = p.Value;
 
                         newParameters.Add(newParameter);
+                        return "?";
                     }
 
-                    return p != null ? "?" : match.Value;
+                    return match.Value;
                 });
 
             // Clearing must follow the replacement, because the callback looks up the original
